@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// so hand edits here may be replaced when the stubs are generated again.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Method names follow namespace, type and CLR operator name, here op_Inequality for !=.
