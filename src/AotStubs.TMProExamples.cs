@@ -34,13 +34,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Naming the closed generic type with these exact type arguments makes the
 			// ahead-of-time compiler generate native code for this instantiation. Changing the
 			// type arguments means they no longer match the Object-to-bool operator signature.
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			// This call forces code for the overload that takes the operand as a separate
 			// argument.
-			fforbool.Invoke(null, a);
+			invoker.Invoke(null, a);
 			// This call forces code for the overload without operands, so both call paths a graph
 			// might use exist in the build.
-			fforbool.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -59,11 +59,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The two Object parameters and the bool result must match the equality operator's
 			// signature. Otherwise the generated instantiation does not match the one a graph
 			// requests.
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			// This call forces code for the overload that takes both operands.
-			fforbool.Invoke(null, a, b);
+			invoker.Invoke(null, a, b);
 			// This call forces code for the overload without operands.
-			fforbool.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The same two-argument instantiation as the equality stub is named again here. Each
 			// stub stays self-contained, so deleting one stub never strips the code another stub
 			// relies on.
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -122,9 +122,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -136,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -262,9 +262,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -288,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -312,9 +312,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -326,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -376,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -414,9 +414,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -426,9 +426,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -440,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -464,9 +464,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -478,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -490,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -502,9 +502,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -528,9 +528,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -554,9 +554,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -566,9 +566,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -578,9 +578,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -592,9 +592,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -604,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -642,9 +642,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -654,9 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -668,9 +668,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -680,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -692,9 +692,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -706,9 +706,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -718,9 +718,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -730,9 +730,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a != b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -744,9 +744,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object a = null;
 			bool r = default(bool);
 			r = (bool)a;
-			var fforbool = new StaticFunctionInvoker<Object, bool>(null);
-			fforbool.Invoke(null, a);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -756,9 +756,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object b = null;
 			bool r = default(bool);
 			r = a == b;
-			var fforbool = new StaticFunctionInvoker<Object, Object, bool>(null);
-			fforbool.Invoke(null, a, b);
-			fforbool.Invoke(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 	}
 }
