@@ -30,8 +30,8 @@ public partial class AotStubs
         // the bool conversion, so the comparison below binds to UnityEngine.Object's operator even
         // though the stub is named for a TextMeshPro type. A null value is enough, because the
         // stub needs the reference to the operator, not a meaningful comparison.
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         // Writing the operator directly makes the compiler emit a call to op_Inequality, so that
         // operator stays in the build. With both operands null the result is false, and the value
         // of s plays no part.
@@ -58,7 +58,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         // The cast binds to UnityEngine.Object's implicit conversion to bool, the truth test
         // applied when an object is used as a condition. For a null operand it evaluates to false,
         // which does not matter here.
@@ -82,8 +82,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         // With both operands null, arg0 == arg1 evaluates to true, the mirror of the inequality
         // stub's false. Neither result is used.
         bool s = arg0 == arg1;
@@ -95,8 +95,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -106,7 +106,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -116,8 +116,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -127,8 +127,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -138,7 +138,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SelectionCaret_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -148,8 +148,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SelectionCaret_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -159,8 +159,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SelectionCaret_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -170,7 +170,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_Settings_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -180,8 +180,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_Settings_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -191,8 +191,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_Settings_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -202,7 +202,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SpriteAnimator_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -212,8 +212,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SpriteAnimator_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -223,8 +223,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SpriteAnimator_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -234,7 +234,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SpriteAsset_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -244,8 +244,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SpriteAsset_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -255,8 +255,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SpriteAsset_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -266,7 +266,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_StyleSheet_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -276,8 +276,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_StyleSheet_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -287,8 +287,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_StyleSheet_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -298,7 +298,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SubMesh_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -308,8 +308,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SubMesh_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -319,8 +319,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SubMesh_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -330,7 +330,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SubMeshUI_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -340,8 +340,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SubMeshUI_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -351,8 +351,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_SubMeshUI_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -362,7 +362,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_Text_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -372,8 +372,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_Text_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -383,8 +383,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void TMPro_TMP_Text_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -398,7 +398,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Button_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -408,8 +408,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Button_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -419,8 +419,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Button_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -430,7 +430,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Dropdown_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -440,8 +440,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Dropdown_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -451,8 +451,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Dropdown_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -462,7 +462,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Graphic_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -472,8 +472,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Graphic_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -483,8 +483,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Graphic_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -494,7 +494,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -504,8 +504,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_GraphicRaycaster_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -515,8 +515,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_GraphicRaycaster_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -526,7 +526,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Image_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -536,8 +536,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Image_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -547,8 +547,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_Image_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -558,7 +558,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_InputField_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -568,8 +568,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_InputField_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -579,8 +579,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_InputField_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -590,7 +590,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -600,8 +600,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_AspectRatioFitter_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -611,8 +611,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -622,7 +622,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_CanvasScaler_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -632,8 +632,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_CanvasScaler_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -643,8 +643,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_CanvasScaler_op_Inequality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 != arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
@@ -654,7 +654,7 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
         bool s = (bool) arg0;
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0);
@@ -664,8 +664,8 @@ public partial class AotStubs
     [UnityEngine.Scripting.Preserve]
     public static void UnityEngine_UI_ContentSizeFitter_op_Equality()
     {
-        UnityEngine.Object arg0 = (UnityEngine.Object) null;
-        UnityEngine.Object arg1 = (UnityEngine.Object) null;
+        UnityEngine.Object arg0 = null;
+        UnityEngine.Object arg1 = null;
         bool s = arg0 == arg1;
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
         invoker.Invoke((object) null, (object) arg0, (object) arg1);
